@@ -30,6 +30,18 @@ check "host replies to a SOAP Say" "$(say Ann) / $(say Bob)" "Hello Ann! / Hello
 check "host logs each name" "$(tail -n 2 "$tmp/host.out")" $'Receive from Client:Ann\nReceive from Client:Bob'
 check "host serves its WSDL over HTTP GET" "$(curl -s "$url?wsdl" | grep -o '<wsdl:operation name="Say"' | head -n 1)" '<wsdl:operation name="Say"'
 
+# Each client as a user runs it, names piped to its standard input: its output, then its status.
+client() { printf "$2" | timeout 60 mono "$1"; echo "status $?"; }
+for exe in 001_yWcfFirstClient/bin/Debug/net48/y.WcfFirst.Client.exe \
+  002_yWcfFirstClientChannel/bin/Debug/net48/y.WcfFirst.ClientChannel.exe \
+  003_yWcfFirstClientHttp/bin/Debug/net48/y.WcfFirst.ClientHttp.exe; do
+  name=$(basename "$exe" .exe)
+  check "$name answers two names and ends at the end of input" "$(client "$exe" 'Ann\nBob\n')" \
+    $'Please input your name:\nRecevie from Server:Hello Ann!\nRecevie from Server:Hello Bob!\nstatus 0'
+  check "$name: an empty line gets Hello !, and exit ends it before the next name" "$(client "$exe" '\nexit\nCy\n')" \
+    $'Please input your name:\nRecevie from Server:Hello !\nstatus 0'
+done
+
 (echo >&9) 2>/dev/null
 for _ in $(seq 50); do kill -0 $host 2>/dev/null || break; sleep 0.2; done
 check "host ends on Enter" "$(kill -0 $host 2>/dev/null && echo running || { wait $host; echo "ended with $?"; })" "ended with 0"

@@ -18,9 +18,9 @@ namespace y.WcfFirst.ClientHttp
             while (true)
             {
                 name = Console.ReadLine();
-                // Only the exact lowercase "exit" ends the loop. ReadLine returns null at end of
-                // input, so Equals would throw there.
-                if (name.Equals("exit"))
+                // Only the exact lowercase "exit" or the end of input (ReadLine returns null) ends
+                // the loop.
+                if (name == null || name.Equals("exit"))
                 {
                     Environment.Exit(0);
                 }
