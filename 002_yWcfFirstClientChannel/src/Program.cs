@@ -21,7 +21,7 @@ namespace y.WcfFirst.ClientChannel
                 if (name == null || name.Equals("exit")) Environment.Exit(0);
 
                 // The endpoint is looked up by the name "wcfFirst" in the client configuration; a
-                // new factory is built for every name entered.
+                // new factory is built for every name entered and closed after its call.
                 ChannelFactory<IHello> factory = new ChannelFactory<IHello>("wcfFirst");
                 IHello proxy = factory.CreateChannel();
 
@@ -30,6 +30,7 @@ namespace y.WcfFirst.ClientChannel
                 {
                     Console.WriteLine("Recevie from Server:{0}", proxy.Say(name));
                 }
+                factory.Close();
             }
         }
     }
